@@ -32,10 +32,10 @@ namespace Portal.Tests
             Run(Delete);
         }
 
-        static void Run(string sql)
+        internal static void Run(string sql)
         {
             string db = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../004_SampleMEF/App_Data/portal.db");
-            using (var connection = new SqliteConnection("Data Source=" + db))
+            using (var connection = new SqliteConnection("Default Timeout=2;Data Source=" + db))
             using (var command = new SqliteCommand(sql, connection))
             {
                 connection.Open();
@@ -61,6 +61,8 @@ namespace Portal.Tests
             Assert.Equal(new[] { "9002 Other news null" },
                 CompanyDataClient.GetCompanyNewsData(2).Where(n => n.newsId > 9000).Select(n => n.newsId + " " + n.News + " " + Day(n.DateTime)));
             Assert.Empty(CompanyDataClient.GetCompanyNewsData(9999));
+            // The calls leave no write lock on the database.
+            CompanyRows.Run("BEGIN IMMEDIATE; ROLLBACK;");
         }
 
         [Fact]
