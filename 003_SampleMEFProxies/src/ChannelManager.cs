@@ -44,15 +44,15 @@ namespace SampleMEFProxies
             if (!String.IsNullOrEmpty(endpointName))
                 endpointConfigurationName = endpointName;
 
-            // A missing key yields a default pair with a null Value, so the cast gives null.
-            retValue = padlock.FirstOrDefault(x => x.Key == endpointConfigurationName).Value as ChannelFactory<T>;
-
-            if (retValue == null)
+            lock (padlock)
             {
-                lock (padlock)
+                // A missing key yields a default pair with a null Value, so the cast gives null.
+                retValue = padlock.FirstOrDefault(x => x.Key == endpointConfigurationName).Value as ChannelFactory<T>;
+
+                if (retValue == null || retValue.State != CommunicationState.Opened)
                 {                       
-                        // A new factory is created on every miss. An entry stored meanwhile under
-                        // the same name is replaced.
+                        // A new factory is created on a miss, and replaces one that has faulted or
+                        // been closed.
                         retValue = CreateFactoryInstance(endpointConfigurationName);
                         if (!padlock.ContainsKey(endpointConfigurationName))
                             padlock.Add(endpointConfigurationName, retValue);

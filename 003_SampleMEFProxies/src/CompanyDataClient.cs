@@ -4,7 +4,7 @@ namespace SampleMEFProxies
 {
     /// <summary>
     /// Each method opens a new channel from the factory cached under
-    /// "BasicHttpBinding_ICompanyPortal", at the address given in configuration.
+    /// "BasicHttpBinding_ICompanyPortal", at the address given in configuration, and closes it after the call.
     /// </summary>
     public static class CompanyDataClient
     {
@@ -13,17 +13,38 @@ namespace SampleMEFProxies
             var proxy = ChannelManager<SampleMEFProxies.CompanyDataService.ICompanyPortalChannel>.GetChannel("BasicHttpBinding_ICompanyPortal");
             // If this call faults the channel, the handler attached by ChannelManager closes or
             // aborts it.
-            return  proxy.LoadCompanyEvents(companyId);
+            try
+            {
+                return proxy.LoadCompanyEvents(companyId);
+            }
+            finally
+            {
+                ChannelManager<SampleMEFProxies.CompanyDataService.ICompanyPortalChannel>.CloseChannel(proxy);
+            }
         }
         public static System.Collections.Generic.List<SampleMEFProxies.CompanyDataService.CompanyPolicyModel> GetCompanyPoliciesData(int companyId)
         {
             var proxy = ChannelManager<SampleMEFProxies.CompanyDataService.ICompanyPortalChannel>.GetChannel("BasicHttpBinding_ICompanyPortal");
-            return proxy.LoadCompanyPolicies(companyId);
+            try
+            {
+                return proxy.LoadCompanyPolicies(companyId);
+            }
+            finally
+            {
+                ChannelManager<SampleMEFProxies.CompanyDataService.ICompanyPortalChannel>.CloseChannel(proxy);
+            }
         }
         public static System.Collections.Generic.List<SampleMEFProxies.CompanyDataService.CompanyNewsModel> GetCompanyNewsData(int companyId)
         {
             var proxy = ChannelManager<SampleMEFProxies.CompanyDataService.ICompanyPortalChannel>.GetChannel("BasicHttpBinding_ICompanyPortal");
-            return proxy.LoadCompanyNews(companyId);
+            try
+            {
+                return proxy.LoadCompanyNews(companyId);
+            }
+            finally
+            {
+                ChannelManager<SampleMEFProxies.CompanyDataService.ICompanyPortalChannel>.CloseChannel(proxy);
+            }
         }
 
     }

@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.ServiceModel;
 using Mono.Data.Sqlite;
 using SampleMEFProxies;
@@ -101,6 +103,14 @@ namespace Portal.Tests
             Assert.Contains(channel.LoadCompanyPolicies(1), p => p.PolicyId == 9001 && p.Policy == "Dress code" && Day(p.EndDate) == "null");
             ChannelManager<ICompanyPortalChannel>.CloseChannel(channel);
             Assert.Equal(CommunicationState.Closed, channel.State);
+
+            // A cached factory closed by its fault handler is replaced, and each call closes its channel.
+            named.Abort();
+            Assert.NotEmpty(CompanyDataClient.GetCompanyNewsData(1));
+            named = ChannelManager<ICompanyPortalChannel>.GetFactory("BasicHttpBinding_ICompanyPortal", null);
+            // Mono's factory keeps in this list each channel that it opened.
+            Assert.All((IEnumerable<IClientChannel>)typeof(ChannelFactory).GetField("opened_channels", BindingFlags.NonPublic | BindingFlags.Instance)
+                .GetValue(named), c => Assert.Equal(CommunicationState.Closed, c.State));
         }
 
         [Fact]
