@@ -36,7 +36,7 @@ namespace Portal.Tests
 
         internal static void Run(string sql)
         {
-            string db = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../004_SampleMEF/App_Data/portal.db");
+            string db = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../CompanyDataService/App_Data/portal.db");
             using (var connection = new SqliteConnection("Default Timeout=2;Data Source=" + db))
             using (var command = new SqliteCommand(sql, connection))
             {
