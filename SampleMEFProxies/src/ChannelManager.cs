@@ -12,11 +12,11 @@ namespace SampleMEFProxies
     /// </summary>
     public class ChannelManager<T> where T : IClientChannel
     {
-        static IDictionary<string,ChannelFactory> padlock = null;
+        static IDictionary<string,ChannelFactory> factories = null;
 
         static ChannelManager()
         {
-            padlock = new Dictionary<string,ChannelFactory>();
+            factories = new Dictionary<string,ChannelFactory>();
         }
         public static T GetChannel(string endpointConfigurationName, string serviceURI)
         {
@@ -44,20 +44,20 @@ namespace SampleMEFProxies
             if (!String.IsNullOrEmpty(endpointName))
                 endpointConfigurationName = endpointName;
 
-            lock (padlock)
+            lock (factories)
             {
                 // A missing key yields a default pair with a null Value, so the cast gives null.
-                retValue = padlock.FirstOrDefault(x => x.Key == endpointConfigurationName).Value as ChannelFactory<T>;
+                retValue = factories.FirstOrDefault(x => x.Key == endpointConfigurationName).Value as ChannelFactory<T>;
 
                 if (retValue == null || retValue.State != CommunicationState.Opened)
                 {                       
                         // A new factory is created on a miss, and replaces one that has faulted or
                         // been closed.
                         retValue = CreateFactoryInstance(endpointConfigurationName);
-                        if (!padlock.ContainsKey(endpointConfigurationName))
-                            padlock.Add(endpointConfigurationName, retValue);
+                        if (!factories.ContainsKey(endpointConfigurationName))
+                            factories.Add(endpointConfigurationName, retValue);
                         else
-                            padlock[endpointConfigurationName] = retValue;
+                            factories[endpointConfigurationName] = retValue;
                 }
             }
             
