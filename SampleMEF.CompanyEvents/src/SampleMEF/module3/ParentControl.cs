@@ -1,7 +1,7 @@
 namespace SampleMEF.module3
 {
     /// <summary>
-    /// Empty class; nothing in the shown files uses it.
+    /// Empty class; nothing uses it.
     /// </summary>
     public class ParentControl
     {
